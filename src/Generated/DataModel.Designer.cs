@@ -528,16 +528,16 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("DataModel", "TicketTicket", "Ticket1")]
+        [EdmRelationshipNavigationPropertyAttribute("DataModel", "TicketTicket", "Ticket")]
         public Ticket ReIssuedTicket
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket1").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket1").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket").Value = value;
             }
         }
 
@@ -550,13 +550,13 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket1");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket1", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Ticket>("DataModel.TicketTicket", "Ticket", value);
                 }
             }
         }
