@@ -181,7 +181,7 @@ public class DataModelContainerTests
     {
         Save(c =>
         {
-            var voidedQuery = new ResidenceQuery { Origin = "MAD", Ip = "10.0.0.1", ClientId = "client", Pcc = "PCC1", StatusCode = "000", StatusDescription = "ok", Queried = true };
+            var voidedQuery = new ResidenceQuery { Origin = "MAD", Ip = "127.0.0.1", ClientId = "client", Pcc = "PCC1", StatusCode = "000", StatusDescription = "ok", Queried = true };
             var keptQuery = new ResidenceQuery { Origin = "BCN" };
             c.AddToVoidSet(new Fenvato.SpanishResidenceValidation.DataModel.Void { Voided = true, ResidenceQueries = voidedQuery });
             c.AddToVoidSet(new Fenvato.SpanishResidenceValidation.DataModel.Void { Voided = false, ResidenceQueries = keptQuery });
@@ -198,7 +198,7 @@ public class DataModelContainerTests
         Assert.Equal(new[] { "SI", "NO", "NO" }, rows.Select(r => r.VOIDED));
         Assert.Equal(new[] { "SI", "NO", "NO" }, rows.Select(r => r.REISSUED));
         Assert.Equal(new[] { "MAD", "BCN", null }, rows.Select(r => r.Origin));
-        Assert.Equal(new object[] { "10.0.0.1", "client", "PCC1", "000", "ok", true, 99.75 }, new object[] { rows[0].Expr1, rows[0].Expr2, rows[0].Expr3, rows[0].Expr4, rows[0].Expr5, rows[0].Queried, rows[0].BaseAmount });
+        Assert.Equal(new object[] { "127.0.0.1", "client", "PCC1", "000", "ok", true, 99.75 }, new object[] { rows[0].Expr1, rows[0].Expr2, rows[0].Expr3, rows[0].Expr4, rows[0].Expr5, rows[0].Queried, rows[0].BaseAmount });
         Assert.Equal(rows[0].TicketId, rows[1].TicketTicket_Ticket1_Id);
         Assert.Equal(rows[0].ResidenceQuery_Id, rows[0].Id);
         Assert.Null(rows[2].Id);
