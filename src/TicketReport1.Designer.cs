@@ -4,7 +4,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
     using System.Data.Objects.DataClasses;
    
     /// <summary>
-    /// No Metadoc Comments for TicketReport1
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [Serializable()]
@@ -38,7 +38,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
     
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc Comments for property NumeroTicket
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -58,7 +58,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _NumeroTicket;
         
         /// <summary>
-        /// No Metadoc Comments for property VOIDED
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -81,7 +81,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _VOIDED;
         
         /// <summary>
-        /// No Metadoc Comments for property REISSUED
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -104,7 +104,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _REISSUED;
         
         /// <summary>
-        /// No Metadoc Comments for property TicketId
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -127,7 +127,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private global::System.Int32 _TicketId;
         
         /// <summary>
-        /// No Metadoc Comments for property TicketNumberReceived
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -150,7 +150,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private global::System.DateTime _TicketNumberReceived;
         
         /// <summary>
-        /// No Metadoc Comments for property TicketNumberResponded
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -173,7 +173,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private global::System.DateTime _TicketNumberResponded;
         
         /// <summary>
-        /// No Metadoc Comments for property Ip
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -193,7 +193,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Ip;
         
         /// <summary>
-        /// No Metadoc Comments for property ClientId
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -213,7 +213,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _ClientId;
         
         /// <summary>
-        /// No Metadoc Comments for property Pcc
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -233,7 +233,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Pcc;
         
         /// <summary>
-        /// No Metadoc Comments for property StatusCode
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -253,7 +253,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _StatusCode;
         
         /// <summary>
-        /// No Metadoc Comments for property StatusDescription
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -273,7 +273,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _StatusDescription;
         
         /// <summary>
-        /// No Metadoc Comments for property Ticketed
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -296,7 +296,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private global::System.Boolean _Ticketed;
         
         /// <summary>
-        /// No Metadoc Comments for property AirlineAccountCode
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -316,7 +316,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _AirlineAccountCode;
         
         /// <summary>
-        /// No Metadoc Comments for property ServiceFee
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -336,7 +336,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.Int32> _ServiceFee;
         
         /// <summary>
-        /// No Metadoc Comments for property LargeFamily
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -356,7 +356,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _LargeFamily;
         
         /// <summary>
-        /// No Metadoc Comments for property Sent
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -379,7 +379,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private global::System.Boolean _Sent;
         
         /// <summary>
-        /// No Metadoc Comments for property TicketTicket_Ticket1_Id
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -399,7 +399,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.Int32> _TicketTicket_Ticket1_Id;
         
         /// <summary>
-        /// No Metadoc Comments for property Report_Id
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -419,7 +419,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.Int32> _Report_Id;
         
         /// <summary>
-        /// No Metadoc Comments for property ResidenceQuery_Id
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -439,7 +439,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.Int32> _ResidenceQuery_Id;
         
         /// <summary>
-        /// No Metadoc Comments for property Id
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -459,7 +459,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.Int32> _Id;
         
         /// <summary>
-        /// No Metadoc Comments for property Origin
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -479,7 +479,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Origin;
         
         /// <summary>
-        /// No Metadoc Comments for property Destination
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -499,7 +499,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Destination;
         
         /// <summary>
-        /// No Metadoc Comments for property BaseAmount
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -519,7 +519,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.Int32> _BaseAmount;
         
         /// <summary>
-        /// No Metadoc Comments for property SaraRecordLocator
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -539,7 +539,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _SaraRecordLocator;
         
         /// <summary>
-        /// No Metadoc Comments for property Expr1
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -559,7 +559,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Expr1;
         
         /// <summary>
-        /// No Metadoc Comments for property Expr2
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -579,7 +579,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Expr2;
         
         /// <summary>
-        /// No Metadoc Comments for property Expr3
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -599,7 +599,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Expr3;
         
         /// <summary>
-        /// No Metadoc Comments for property QueryReceived
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -619,7 +619,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.DateTime> _QueryReceived;
         
         /// <summary>
-        /// No Metadoc Comments for property QueryRequested
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -639,7 +639,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.DateTime> _QueryRequested;
         
         /// <summary>
-        /// No Metadoc Comments for property QueryProcessed
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -659,7 +659,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.DateTime> _QueryProcessed;
         
         /// <summary>
-        /// No Metadoc Comments for property QueryResponded
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -679,7 +679,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private Nullable<global::System.DateTime> _QueryResponded;
         
         /// <summary>
-        /// No Metadoc Comments for property Expr4
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -699,7 +699,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Expr4;
         
         /// <summary>
-        /// No Metadoc Comments for property Expr5
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -719,7 +719,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _Expr5;
         
         /// <summary>
-        /// No Metadoc Comments for property HashCode
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -739,7 +739,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         private string _HashCode;
         
         /// <summary>
-        /// No Metadoc Comments for property Queried
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
