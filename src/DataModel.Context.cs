@@ -426,7 +426,7 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         }
         public List<AccountPrefixesSet> GetBlackListedCarriers()
         {
-            return this.AccountPrefixesSet.Where(accountPrefixese => accountPrefixese.BlackListedCarrier).ToList();
+            return this.AccountPrefixesSet.Where(carrier => carrier.BlackListedCarrier).ToList();
         }
     }
 }

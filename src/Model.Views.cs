@@ -771,11 +771,11 @@ namespace Fenvato.SpanishResidenceValidation.DataModel {
         /// <param name="voidReceived">Initial value of the VoidReceived property.</param>
         /// <param name="voidResponded">Initial value of the VoidResponded property.</param>
         public static Void CreateVoid(int id, global::System.DateTime voidReceived, global::System.DateTime voidResponded) {
-            Void void1 = new Void();
-            void1.Id = id;
-            void1.VoidReceived = voidReceived;
-            void1.VoidResponded = voidResponded;
-            return void1;
+            Void @void = new Void();
+            @void.Id = id;
+            @void.VoidReceived = voidReceived;
+            @void.VoidResponded = voidResponded;
+            return @void;
         }
         #region Primitive Properties
         /// <summary>
