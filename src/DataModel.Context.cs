@@ -392,28 +392,29 @@ namespace Fenvato.SpanishResidenceValidation.DataModel
         {
             var sb = new StringBuilder();
             var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resName);
-            var reader = new StreamReader(stream);
-
-            while (!reader.EndOfStream)
+            using (var reader = new StreamReader(stream))
             {
-                var line = reader.ReadLine();
-                if (string.Equals(line, "GO", StringComparison.OrdinalIgnoreCase))
+                while (!reader.EndOfStream)
                 {
-                    if (sb != null && sb.Length != 0)
+                    var line = reader.ReadLine();
+                    if (string.Equals(line, "GO", StringComparison.OrdinalIgnoreCase))
                     {
-                        var val = sb.ToString();
-                        if (!string.IsNullOrWhiteSpace(val))
-                            yield return val;
+                        if (sb != null && sb.Length != 0)
+                        {
+                            var val = sb.ToString();
+                            if (!string.IsNullOrWhiteSpace(val))
+                                yield return val;
 
-                        sb = null;
+                            sb = null;
+                        }
                     }
-                }
-                else
-                {
-                    if (sb == null)
-                        sb = new StringBuilder();
+                    else
+                    {
+                        if (sb == null)
+                            sb = new StringBuilder();
 
-                    sb.AppendLine(line);
+                        sb.AppendLine(line);
+                    }
                 }
             }
 
